@@ -1,10 +1,21 @@
 using System;
+using System.Collections.Generic;
+using LuaInterface;
 using UnityEngine;
 using UnityEngine.Events;
 using RObject = UnityEngine.Object;
 
 public partial class DelegateFactory
 {
+    public delegate Delegate DelegateCreate(LuaFunction func, LuaTable self, bool flag);
+
+    /// <summary>
+    /// Each registered delegate type's creator, filled by Register; factory is the instance whose
+    /// creators Register hands out.
+    /// </summary>
+    public static Dictionary<Type, DelegateCreate> dict = new Dictionary<Type, DelegateCreate>();
+    static DelegateFactory factory = new DelegateFactory();
+
     /// <summary>
     /// Cached handler slots, one per callback signature. Each begins as null, so code that reads a
     /// slot before it is assigned gets null, not a working delegate.

@@ -3,7 +3,6 @@ using System.IO;
 using UnityEngine;
 using ICSharpCode.SharpZipLib.Zip;
 using ICSharpCode.SharpZipLib.GZip;
-using ICSharpCode.SharpZipLib.Checksums;
 
 /// <summary>
 /// Despite the method names, every method reads or writes gzip streams through SharpZipLib.

@@ -1,0 +1,16 @@
+using System;
+using System.IO;
+using LuaInterface;
+
+/// <summary>
+/// Reads the project's Lua files from the Lua folder shipped beside the program.
+/// </summary>
+public class LuaLoader : LuaFileUtils
+{
+    public static readonly string LuaDir = Path.Combine(AppContext.BaseDirectory, "Lua");
+
+    public override byte[] ReadFile(string fileName)
+    {
+        return base.ReadFile(Path.Combine(LuaDir, fileName));
+    }
+}
