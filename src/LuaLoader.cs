@@ -7,10 +7,8 @@ using LuaInterface;
 /// </summary>
 public class LuaLoader : LuaFileUtils
 {
-    public static readonly string LuaDir = Path.Combine(AppContext.BaseDirectory, "Lua");
-
     public override byte[] ReadFile(string fileName)
     {
-        return base.ReadFile(Path.Combine(LuaDir, fileName));
+        return base.ReadFile(Path.Combine(AppContext.BaseDirectory, "Lua", fileName));
     }
 }

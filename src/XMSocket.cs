@@ -162,6 +162,8 @@ public class CSXMNet : Singletion<CSXMNet> {
         void Recvive(IAsyncResult rar) {
             try {
                 int revln = m_socket.EndReceive(rar);
+                // Reading 0 bytes means the peer closed the connection.
+                if (revln == 0) throw new SocketException((int)SocketError.ConnectionReset);
                 for (int i = 0; i < revln; i++) {
                     m_data.Add(m_readBuffer[i]);
                     if (m_data.Count == m_packageSize + 28) {

@@ -47,7 +47,7 @@ public static class Zlib {
     public static void CompressLZMA(string inputfile, string outputfile) {
         try {
             using (FileStream input_stream = new FileStream(inputfile, FileMode.Open)) {
-                using (FileStream output_stream = new FileStream(outputfile, FileMode.OpenOrCreate)) {
+                using (FileStream output_stream = new FileStream(outputfile, FileMode.Create)) {
                     using (GZipOutputStream zip_stream = new GZipOutputStream(output_stream)) {
                         CopyStream(input_stream, zip_stream);
                     }
@@ -61,7 +61,7 @@ public static class Zlib {
     }
     public static void CompressLZMA(byte[] input, string outputfile) {
         try {
-            using (FileStream output_stream = new FileStream(outputfile, FileMode.OpenOrCreate)) {
+            using (FileStream output_stream = new FileStream(outputfile, FileMode.Create)) {
                 using (GZipOutputStream zip_stream = new GZipOutputStream(output_stream)) {
                     zip_stream.Write(input, 0, input.Length);
                 }
@@ -103,7 +103,7 @@ public static class Zlib {
     public static bool DeCompressLZMA(string inputfile, string outputfile) {
         try {
             using (FileStream input_stream = new FileStream(inputfile, FileMode.Open)) {
-                using (FileStream output_stream = new FileStream(outputfile, FileMode.OpenOrCreate)) {
+                using (FileStream output_stream = new FileStream(outputfile, FileMode.Create)) {
                     using (GZipInputStream zip_stream = new GZipInputStream(input_stream)) {
                         CopyStream(zip_stream, output_stream);
                     }
@@ -121,7 +121,7 @@ public static class Zlib {
     /// return value.
     /// </summary>
     public static bool DeCompressLZMA(byte[] input, string outputfile) {
-        using (FileStream output_stream = new FileStream(outputfile, FileMode.OpenOrCreate)) {
+        using (FileStream output_stream = new FileStream(outputfile, FileMode.Create)) {
             using (GZipInputStream zip_stream = new GZipInputStream(new MemoryStream(input))) {
                 CopyStream(zip_stream, output_stream);
             }
