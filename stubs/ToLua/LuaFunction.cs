@@ -76,23 +76,30 @@ namespace LuaInterface {
         }
 
         public void Call(params object[] args) {
-            Invoke<object>(args);
+            CallWith(args, 0);
         }
 
         /// <summary>
         /// Calls the function and brings back its first result as R (default when it gives none).
         /// </summary>
         public R Invoke<R>(params object[] args) {
-            var L = state.Check();
-            int top = L.GetTop();
-            Push(L);
-            foreach (var arg in args) ToLua.PushVarObject(L, arg);
-            state.Call(L, args.Length, 1);
+            int top = CallWith(args, 1);
+            var L = state.lua;
             try {
                 return (R)ToLua.ToValue(L, top + 1, typeof(R));
             } finally {
                 L.SetTop(top);
             }
+        }
+
+        // Returns the stack top from before the call; nresults results stand above it.
+        int CallWith(object[] args, int nresults) {
+            var L = state.Check();
+            int top = L.GetTop();
+            Push(L);
+            foreach (var arg in args) ToLua.PushVarObject(L, arg);
+            state.Call(L, args.Length, nresults);
+            return top;
         }
     }
 
