@@ -10,8 +10,8 @@ using System.Threading;
 
 /// <summary>
 /// Socket callbacks run on pool threads and only enqueue MsgData; the owner polls getMessages for
-/// connect results, closes and messages. Constructing the singleton starts a heartbeat thread that
-/// loops forever.
+/// connect results, closes and messages. Constructing the singleton starts a background heartbeat
+/// thread that loops forever.
 /// </summary>
 public class CSXMNet : Singletion<CSXMNet> {
     public class MsgData {
@@ -33,6 +33,7 @@ public class CSXMNet : Singletion<CSXMNet> {
         private int m_index;
         private Socket m_socket;
         private bool m_connected;
+        public bool failed;
 
         /// <summary>
         /// url is "host:port" and the first resolved address is used. A failure before the
@@ -64,6 +65,8 @@ public class CSXMNet : Singletion<CSXMNet> {
                         m_readBuffer = new byte[1024];
                         m_socket.BeginReceive(m_readBuffer, 0, m_readBuffer.Length, SocketFlags.None, new AsyncCallback(this.Recvive), null);
                     } catch (Exception ex) {
+                        failed = true;
+                        m_socket.Close();
                         MsgData md = new MsgData();
                         md.index = m_index;
                         md.msgtype = MsgData.MDType.mdt_connect_false;
@@ -72,6 +75,7 @@ public class CSXMNet : Singletion<CSXMNet> {
                     }
                 }, m_socket);
             } catch (Exception  e) {
+                failed = true;
                 MsgData md = new MsgData();
                 md.index = m_index;
                 md.msgtype = MsgData.MDType.mdt_connect_false;
@@ -126,6 +130,7 @@ public class CSXMNet : Singletion<CSXMNet> {
                         m_pushMessageFun(md);
                     }
                     m_connected = false;
+                    m_socket.Close();
                 } else {
                     m_lastTime = Singletion<XMTimer>.getInstance().getTime();
                     if (sendlistener != null) sendlistener(true);
@@ -139,6 +144,7 @@ public class CSXMNet : Singletion<CSXMNet> {
                     m_pushMessageFun(md);
                 }
                 m_connected = false;
+                m_socket.Close();
                 Debug.Log("SocketException1=> " + e.ToString());
             }
         }
@@ -216,6 +222,7 @@ public class CSXMNet : Singletion<CSXMNet> {
                     m_pushMessageFun(md);
                 }
                 m_connected = false;
+                m_socket.Close();
                 Debug.Log("SocketException3=> " + e.ToString());
             }
         }
@@ -230,6 +237,7 @@ public class CSXMNet : Singletion<CSXMNet> {
 
     public CSXMNet() {
         m_worker = new Thread(new ThreadStart(worker));
+        m_worker.IsBackground = true;
         m_worker.Start();
     }
 
@@ -255,7 +263,7 @@ public class CSXMNet : Singletion<CSXMNet> {
         m_index++;
         var newsocket = new XMSocket(url, m_index, this.pushMessage);
         lock (m_socketslock) {
-            m_sockets[m_index] = newsocket;
+            if (!newsocket.failed) m_sockets[m_index] = newsocket;
         }
         return m_index;
     }
@@ -289,10 +297,10 @@ public class CSXMNet : Singletion<CSXMNet> {
     /// later sends for their id report false.
     /// </summary>
     private void pushMessage(MsgData msg) {
-        lock (m_messagelock) {
-            m_messages.Enqueue(msg);
-            if (msg.msgtype == MsgData.MDType.mdt_close || msg.msgtype == MsgData.MDType.mdt_connect_false) {
-                lock (m_socketslock) {
+        lock (m_socketslock) {
+            lock (m_messagelock) {
+                m_messages.Enqueue(msg);
+                if (msg.msgtype == MsgData.MDType.mdt_close || msg.msgtype == MsgData.MDType.mdt_connect_false) {
                     m_sockets.Remove(msg.index);
                 }
             }

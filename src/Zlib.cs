@@ -42,9 +42,9 @@ public static class Zlib {
         }
     }
     /// <summary>
-    /// Errors are swallowed; the caller cannot tell whether outputfile was written.
+    /// Returns false when outputfile could not be written.
     /// </summary>
-    public static void CompressLZMA(string inputfile, string outputfile) {
+    public static bool CompressLZMA(string inputfile, string outputfile) {
         try {
             using (FileStream input_stream = new FileStream(inputfile, FileMode.Open)) {
                 using (FileStream output_stream = new FileStream(outputfile, FileMode.Create)) {
@@ -53,20 +53,23 @@ public static class Zlib {
                     }
                 }
             }
-
+            return true;
         } catch (Exception) {
+            return false;
         }
 
 
     }
-    public static void CompressLZMA(byte[] input, string outputfile) {
+    public static bool CompressLZMA(byte[] input, string outputfile) {
         try {
             using (FileStream output_stream = new FileStream(outputfile, FileMode.Create)) {
                 using (GZipOutputStream zip_stream = new GZipOutputStream(output_stream)) {
                     zip_stream.Write(input, 0, input.Length);
                 }
             }
+            return true;
         } catch (Exception) {
+            return false;
         }
     }
 

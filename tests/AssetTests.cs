@@ -100,8 +100,13 @@ namespace Tests {
             File.WriteAllBytes(plain, payload);
             File.WriteAllBytes(out1, new byte[payload.Length * 2]);
             File.WriteAllBytes(out2, new byte[payload.Length * 2]);
+            File.WriteAllBytes(gz1, payload);
+            File.WriteAllBytes(gz2, payload);
             Zlib.CompressLZMA(plain, gz1);
             Zlib.CompressLZMA(payload, gz2);
+            foreach (var gz in new[] { File.ReadAllBytes(gz1), File.ReadAllBytes(gz2) }) {
+                Assert.Equal(payload.Length, BitConverter.ToInt32(gz, gz.Length - 4));
+            }
             Assert.True(Zlib.DeCompressLZMA(gz1, out1));
             Assert.True(Zlib.DeCompressLZMA(File.ReadAllBytes(gz2), out2));
             Assert.Equal(payload, File.ReadAllBytes(out1));

@@ -15,8 +15,6 @@ namespace Tests {
         readonly CSXMNet net = CSXMNet.getInstance();
 
         public NetTests() {
-            var worker = (Thread)typeof(CSXMNet).GetField("m_worker", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(net);
-            worker.IsBackground = true;
             server.Start();
         }
 
@@ -119,6 +117,9 @@ namespace Tests {
             Assert.Equal(MD.mdt_connect_false, Next(id)?.msgtype);
             id = net.connect("127.0.0.1");
             Assert.Equal(MD.mdt_connect_false, Next(id)?.msgtype);
+            id = net.connect("no-such-host.invalid:80");
+            Assert.Equal(MD.mdt_connect_false, Next(id)?.msgtype);
+            Assert.False(Send(id, new byte[] { 1 }));
         }
 
         [Fact]
@@ -130,6 +131,8 @@ namespace Tests {
             Assert.Equal(MD.mdt_close, Next(id)?.msgtype);
             Assert.InRange(clock.ElapsedMilliseconds, 1400, 4000);
             peer.Close();
+            var worker = (Thread)typeof(CSXMNet).GetField("m_worker", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(net);
+            Assert.True(worker.IsBackground);
         }
     }
 }
