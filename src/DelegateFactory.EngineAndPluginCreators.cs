@@ -3,291 +3,10 @@ using DG.Tweening;
 using DG.Tweening.Core;
 using UnityEngine;
 using UnityEngine.Events;
-using UnityEngine.SceneManagement;
 using LuaInterface;
 
 public partial class DelegateFactory
 {
-	public Action System_Action(LuaFunction func, LuaTable self, bool flag)
-	{
-		if (func == null)
-		{
-			return () =>
-			{
-				return;
-			};
-		}
-		else if (!flag)
-		{
-			System_Action_Event target = new System_Action_Event(func);
-			Action result = new Action(target.Call);
-			target.method = result.Method;
-			return result;
-		}
-		else
-		{
-			System_Action_Event target = new System_Action_Event(func, self);
-			Action result = new Action(target.CallWithSelf);
-			target.method = result.Method;
-			return result;
-		}
-	}
-
-	bool Check_System_Action(IntPtr L, int pos)
-	{
-		return TypeChecker.CheckDelegateType(typeof(Action), L, pos);
-	}
-
-	void Push_System_Action(IntPtr L, Action o)
-	{
-		ToLua.Push(L, o);
-	}
-
-	public UnityAction UnityEngine_Events_UnityAction(LuaFunction func, LuaTable self, bool flag)
-	{
-		if (func == null)
-		{
-			return () =>
-			{
-				return;
-			};
-		}
-		else if (!flag)
-		{
-			UnityEngine_Events_UnityAction_Event target = new UnityEngine_Events_UnityAction_Event(func);
-			UnityAction result = new UnityAction(target.Call);
-			target.method = result.Method;
-			return result;
-		}
-		else
-		{
-			UnityEngine_Events_UnityAction_Event target = new UnityEngine_Events_UnityAction_Event(func, self);
-			UnityAction result = new UnityAction(target.CallWithSelf);
-			target.method = result.Method;
-			return result;
-		}
-	}
-
-	bool Check_UnityEngine_Events_UnityAction(IntPtr L, int pos)
-	{
-		return TypeChecker.CheckDelegateType(typeof(UnityAction), L, pos);
-	}
-
-	void Push_UnityEngine_Events_UnityAction(IntPtr L, UnityAction o)
-	{
-		ToLua.Push(L, o);
-	}
-
-	public Predicate<int> System_Predicate_int(LuaFunction func, LuaTable self, bool flag)
-	{
-		if (func == null)
-		{
-			return (int param0) =>
-			{
-				return default(bool);
-			};
-		}
-		else if (!flag)
-		{
-			System_Predicate_int_Event target = new System_Predicate_int_Event(func);
-			Predicate<int> result = new Predicate<int>(target.Call);
-			target.method = result.Method;
-			return result;
-		}
-		else
-		{
-			System_Predicate_int_Event target = new System_Predicate_int_Event(func, self);
-			Predicate<int> result = new Predicate<int>(target.CallWithSelf);
-			target.method = result.Method;
-			return result;
-		}
-	}
-
-	bool Check_System_Predicate_int(IntPtr L, int pos)
-	{
-		return TypeChecker.CheckDelegateType(typeof(Predicate<int>), L, pos);
-	}
-
-	void Push_System_Predicate_int(IntPtr L, Predicate<int> o)
-	{
-		ToLua.Push(L, o);
-	}
-
-	public Action<int> System_Action_int(LuaFunction func, LuaTable self, bool flag)
-	{
-		if (func == null)
-		{
-			return (int param0) =>
-			{
-				return;
-			};
-		}
-		else if (!flag)
-		{
-			System_Action_int_Event target = new System_Action_int_Event(func);
-			Action<int> result = new Action<int>(target.Call);
-			target.method = result.Method;
-			return result;
-		}
-		else
-		{
-			System_Action_int_Event target = new System_Action_int_Event(func, self);
-			Action<int> result = new Action<int>(target.CallWithSelf);
-			target.method = result.Method;
-			return result;
-		}
-	}
-
-	bool Check_System_Action_int(IntPtr L, int pos)
-	{
-		return TypeChecker.CheckDelegateType(typeof(Action<int>), L, pos);
-	}
-
-	void Push_System_Action_int(IntPtr L, Action<int> o)
-	{
-		ToLua.Push(L, o);
-	}
-
-	public Comparison<int> System_Comparison_int(LuaFunction func, LuaTable self, bool flag)
-	{
-		if (func == null)
-		{
-			return (int param0, int param1) =>
-			{
-				return default(int);
-			};
-		}
-		else if (!flag)
-		{
-			System_Comparison_int_Event target = new System_Comparison_int_Event(func);
-			Comparison<int> result = new Comparison<int>(target.Call);
-			target.method = result.Method;
-			return result;
-		}
-		else
-		{
-			System_Comparison_int_Event target = new System_Comparison_int_Event(func, self);
-			Comparison<int> result = new Comparison<int>(target.CallWithSelf);
-			target.method = result.Method;
-			return result;
-		}
-	}
-
-	bool Check_System_Comparison_int(IntPtr L, int pos)
-	{
-		return TypeChecker.CheckDelegateType(typeof(Comparison<int>), L, pos);
-	}
-
-	void Push_System_Comparison_int(IntPtr L, Comparison<int> o)
-	{
-		ToLua.Push(L, o);
-	}
-
-	public Func<int, int> System_Func_int_int(LuaFunction func, LuaTable self, bool flag)
-	{
-		if (func == null)
-		{
-			return (int param0) =>
-			{
-				return default(int);
-			};
-		}
-		else if (!flag)
-		{
-			System_Func_int_int_Event target = new System_Func_int_int_Event(func);
-			Func<int, int> result = new Func<int, int>(target.Call);
-			target.method = result.Method;
-			return result;
-		}
-		else
-		{
-			System_Func_int_int_Event target = new System_Func_int_int_Event(func, self);
-			Func<int, int> result = new Func<int, int>(target.CallWithSelf);
-			target.method = result.Method;
-			return result;
-		}
-	}
-
-	bool Check_System_Func_int_int(IntPtr L, int pos)
-	{
-		return TypeChecker.CheckDelegateType(typeof(Func<int, int>), L, pos);
-	}
-
-	void Push_System_Func_int_int(IntPtr L, Func<int, int> o)
-	{
-		ToLua.Push(L, o);
-	}
-
-	public Action<int, bool> System_Action_int_bool(LuaFunction func, LuaTable self, bool flag)
-	{
-		if (func == null)
-		{
-			return (int param0, bool param1) =>
-			{
-				return;
-			};
-		}
-		else if (!flag)
-		{
-			System_Action_int_bool_Event target = new System_Action_int_bool_Event(func);
-			Action<int, bool> result = new Action<int, bool>(target.Call);
-			target.method = result.Method;
-			return result;
-		}
-		else
-		{
-			System_Action_int_bool_Event target = new System_Action_int_bool_Event(func, self);
-			Action<int, bool> result = new Action<int, bool>(target.CallWithSelf);
-			target.method = result.Method;
-			return result;
-		}
-	}
-
-	bool Check_System_Action_int_bool(IntPtr L, int pos)
-	{
-		return TypeChecker.CheckDelegateType(typeof(Action<int, bool>), L, pos);
-	}
-
-	void Push_System_Action_int_bool(IntPtr L, Action<int, bool> o)
-	{
-		ToLua.Push(L, o);
-	}
-
-	public AsyncCallback System_AsyncCallback(LuaFunction func, LuaTable self, bool flag)
-	{
-		if (func == null)
-		{
-			return (IAsyncResult param0) =>
-			{
-				return;
-			};
-		}
-		else if (!flag)
-		{
-			System_AsyncCallback_Event target = new System_AsyncCallback_Event(func);
-			AsyncCallback result = new AsyncCallback(target.Call);
-			target.method = result.Method;
-			return result;
-		}
-		else
-		{
-			System_AsyncCallback_Event target = new System_AsyncCallback_Event(func, self);
-			AsyncCallback result = new AsyncCallback(target.CallWithSelf);
-			target.method = result.Method;
-			return result;
-		}
-	}
-
-	bool Check_System_AsyncCallback(IntPtr L, int pos)
-	{
-		return TypeChecker.CheckDelegateType(typeof(AsyncCallback), L, pos);
-	}
-
-	void Push_System_AsyncCallback(IntPtr L, AsyncCallback o)
-	{
-		ToLua.Push(L, o);
-	}
-
 	public RectTransform.ReapplyDrivenProperties UnityEngine_RectTransform_ReapplyDrivenProperties(LuaFunction func, LuaTable self, bool flag)
 	{
 		if (func == null)
@@ -603,39 +322,232 @@ public partial class DelegateFactory
 		ToLua.Push(L, o);
 	}
 
-	public UnityAction<bool> UnityEngine_Events_UnityAction_bool(LuaFunction func, LuaTable self, bool flag)
+	/// <summary>
+	/// Tween getter. DOTween reads the start value through it, so the null default of 0f makes a
+	/// tween begin from zero.
+	/// </summary>
+	public DOGetter<float> DG_Tweening_Core_DOGetter_float(LuaFunction func, LuaTable self, bool flag)
 	{
 		if (func == null)
 		{
-			return (bool param0) =>
+			return () =>
+			{
+				// Must return a float; the literal 0f keeps the lambda matching DOGetter<float>.
+				return 0f;
+			};
+		}
+		else if (!flag)
+		{
+			DG_Tweening_Core_DOGetter_float_Event target = new DG_Tweening_Core_DOGetter_float_Event(func);
+			DOGetter<float> result = new DOGetter<float>(target.Call);
+			target.method = result.Method;
+			return result;
+		}
+		else
+		{
+			DG_Tweening_Core_DOGetter_float_Event target = new DG_Tweening_Core_DOGetter_float_Event(func, self);
+			DOGetter<float> result = new DOGetter<float>(target.CallWithSelf);
+			target.method = result.Method;
+			return result;
+		}
+	}
+
+	/// <summary>
+	/// Type check keyed on DOGetter&lt;float&gt;. A DOSetter or a getter of another numeric type
+	/// does not pass it.
+	/// </summary>
+	bool Check_DG_Tweening_Core_DOGetter_float(IntPtr L, int pos)
+	{
+		return TypeChecker.CheckDelegateType(typeof(DOGetter<float>), L, pos);
+	}
+
+	void Push_DG_Tweening_Core_DOGetter_float(IntPtr L, DOGetter<float> o)
+	{
+		ToLua.Push(L, o);
+	}
+
+	/// <summary>
+	/// Tween setter. With no function the tweened values are computed but never applied anywhere.
+	/// </summary>
+	public DOSetter<float> DG_Tweening_Core_DOSetter_float(LuaFunction func, LuaTable self, bool flag)
+	{
+		if (func == null)
+		{
+			return (float param0) =>
 			{
 				return;
 			};
 		}
 		else if (!flag)
 		{
-			UnityEngine_Events_UnityAction_bool_Event target = new UnityEngine_Events_UnityAction_bool_Event(func);
-			UnityAction<bool> result = new UnityAction<bool>(target.Call);
+			DG_Tweening_Core_DOSetter_float_Event target = new DG_Tweening_Core_DOSetter_float_Event(func);
+			DOSetter<float> result = new DOSetter<float>(target.Call);
 			target.method = result.Method;
 			return result;
 		}
 		else
 		{
-			UnityEngine_Events_UnityAction_bool_Event target = new UnityEngine_Events_UnityAction_bool_Event(func, self);
-			UnityAction<bool> result = new UnityAction<bool>(target.CallWithSelf);
+			DG_Tweening_Core_DOSetter_float_Event target = new DG_Tweening_Core_DOSetter_float_Event(func, self);
+			DOSetter<float> result = new DOSetter<float>(target.CallWithSelf);
 			target.method = result.Method;
 			return result;
 		}
 	}
 
-	bool Check_UnityEngine_Events_UnityAction_bool(IntPtr L, int pos)
+	/// <summary>
+	/// Checked separately from the getter, since setter and getter are distinct delegate types even
+	/// for the same value type.
+	/// </summary>
+	bool Check_DG_Tweening_Core_DOSetter_float(IntPtr L, int pos)
 	{
-		return TypeChecker.CheckDelegateType(typeof(UnityAction<bool>), L, pos);
+		return TypeChecker.CheckDelegateType(typeof(DOSetter<float>), L, pos);
 	}
 
-	void Push_UnityEngine_Events_UnityAction_bool(IntPtr L, UnityAction<bool> o)
+	void Push_DG_Tweening_Core_DOSetter_float(IntPtr L, DOSetter<float> o)
 	{
 		ToLua.Push(L, o);
+	}
+
+	/// <summary>
+	/// Double getter; its default start value is 0d, matching the float version.
+	/// </summary>
+	public DOGetter<double> DG_Tweening_Core_DOGetter_double(LuaFunction func, LuaTable self, bool flag)
+	{
+		if (func == null)
+		{
+			return () =>
+			{
+				return 0d;
+			};
+		}
+		else if (!flag)
+		{
+			DG_Tweening_Core_DOGetter_double_Event target = new DG_Tweening_Core_DOGetter_double_Event(func);
+			DOGetter<double> result = new DOGetter<double>(target.Call);
+			target.method = result.Method;
+			return result;
+		}
+		else
+		{
+			DG_Tweening_Core_DOGetter_double_Event target = new DG_Tweening_Core_DOGetter_double_Event(func, self);
+			DOGetter<double> result = new DOGetter<double>(target.CallWithSelf);
+			target.method = result.Method;
+			return result;
+		}
+	}
+
+	bool Check_DG_Tweening_Core_DOGetter_double(IntPtr L, int pos)
+	{
+		return TypeChecker.CheckDelegateType(typeof(DOGetter<double>), L, pos);
+	}
+
+	void Push_DG_Tweening_Core_DOGetter_double(IntPtr L, DOGetter<double> o)
+	{
+		ToLua.Push(L, o);
+	}
+
+	/// <summary>
+	/// Double setter; the null default discards every value the tween writes.
+	/// </summary>
+	public DOSetter<double> DG_Tweening_Core_DOSetter_double(LuaFunction func, LuaTable self, bool flag)
+	{
+		if (func == null)
+		{
+			return (double param0) =>
+			{
+				return;
+			};
+		}
+		else if (!flag)
+		{
+			DG_Tweening_Core_DOSetter_double_Event target = new DG_Tweening_Core_DOSetter_double_Event(func);
+			DOSetter<double> result = new DOSetter<double>(target.Call);
+			target.method = result.Method;
+			return result;
+		}
+		else
+		{
+			DG_Tweening_Core_DOSetter_double_Event target = new DG_Tweening_Core_DOSetter_double_Event(func, self);
+			DOSetter<double> result = new DOSetter<double>(target.CallWithSelf);
+			target.method = result.Method;
+			return result;
+		}
+	}
+
+	bool Check_DG_Tweening_Core_DOSetter_double(IntPtr L, int pos)
+	{
+		return TypeChecker.CheckDelegateType(typeof(DOSetter<double>), L, pos);
+	}
+
+	void Push_DG_Tweening_Core_DOSetter_double(IntPtr L, DOSetter<double> o)
+	{
+		ToLua.Push(L, o);
+	}
+
+	/// <summary>
+	/// Int getter; the default returns 0, so an int tween without a function starts from zero.
+	/// </summary>
+	public DOGetter<int> DG_Tweening_Core_DOGetter_int(LuaFunction func, LuaTable self, bool flag)
+	{
+		if (func == null)
+		{
+			return () =>
+			{
+				return 0;
+			};
+		}
+		else if (!flag)
+		{
+			DG_Tweening_Core_DOGetter_int_Event target = new DG_Tweening_Core_DOGetter_int_Event(func);
+			DOGetter<int> result = new DOGetter<int>(target.Call);
+			target.method = result.Method;
+			return result;
+		}
+		else
+		{
+			DG_Tweening_Core_DOGetter_int_Event target = new DG_Tweening_Core_DOGetter_int_Event(func, self);
+			DOGetter<int> result = new DOGetter<int>(target.CallWithSelf);
+			target.method = result.Method;
+			return result;
+		}
+	}
+
+	bool Check_DG_Tweening_Core_DOGetter_int(IntPtr L, int pos)
+	{
+		return TypeChecker.CheckDelegateType(typeof(DOGetter<int>), L, pos);
+	}
+
+	void Push_DG_Tweening_Core_DOGetter_int(IntPtr L, DOGetter<int> o)
+	{
+		ToLua.Push(L, o);
+	}
+
+	/// <summary>
+	/// Int setter, following the same pattern; the null default drops each written value.
+	/// </summary>
+	public DOSetter<int> DG_Tweening_Core_DOSetter_int(LuaFunction func, LuaTable self, bool flag)
+	{
+		if (func == null)
+		{
+			return (int param0) =>
+			{
+				return;
+			};
+		}
+		else if (!flag)
+		{
+			DG_Tweening_Core_DOSetter_int_Event target = new DG_Tweening_Core_DOSetter_int_Event(func);
+			DOSetter<int> result = new DOSetter<int>(target.Call);
+			target.method = result.Method;
+			return result;
+		}
+		else
+		{
+			DG_Tweening_Core_DOSetter_int_Event target = new DG_Tweening_Core_DOSetter_int_Event(func, self);
+			DOSetter<int> result = new DOSetter<int>(target.CallWithSelf);
+			target.method = result.Method;
+			return result;
+		}
 	}
 
 	bool Check_DG_Tweening_Core_DOSetter_int(IntPtr L, int pos)
@@ -1764,146 +1676,6 @@ public partial class DelegateFactory
 	}
 
 	void Push_Spine_Unity_SkeletonRenderer_InstructionDelegate(IntPtr L, Spine.Unity.SkeletonRenderer.InstructionDelegate o)
-	{
-		ToLua.Push(L, o);
-	}
-
-	public UnityAction<Scene, LoadSceneMode> UnityEngine_Events_UnityAction_UnityEngine_SceneManagement_Scene_UnityEngine_SceneManagement_LoadSceneMode(LuaFunction func, LuaTable self, bool flag)
-	{
-		if (func == null)
-		{
-			return (Scene param0, LoadSceneMode param1) =>
-			{
-				return;
-			};
-		}
-		else if (!flag)
-		{
-			UnityEngine_Events_UnityAction_UnityEngine_SceneManagement_Scene_UnityEngine_SceneManagement_LoadSceneMode_Event target = new UnityEngine_Events_UnityAction_UnityEngine_SceneManagement_Scene_UnityEngine_SceneManagement_LoadSceneMode_Event(func);
-			UnityAction<Scene, LoadSceneMode> result = new UnityAction<Scene, LoadSceneMode>(target.Call);
-			target.method = result.Method;
-			return result;
-		}
-		else
-		{
-			UnityEngine_Events_UnityAction_UnityEngine_SceneManagement_Scene_UnityEngine_SceneManagement_LoadSceneMode_Event target = new UnityEngine_Events_UnityAction_UnityEngine_SceneManagement_Scene_UnityEngine_SceneManagement_LoadSceneMode_Event(func, self);
-			UnityAction<Scene, LoadSceneMode> result = new UnityAction<Scene, LoadSceneMode>(target.CallWithSelf);
-			target.method = result.Method;
-			return result;
-		}
-	}
-
-	bool Check_UnityEngine_Events_UnityAction_UnityEngine_SceneManagement_Scene_UnityEngine_SceneManagement_LoadSceneMode(IntPtr L, int pos)
-	{
-		return TypeChecker.CheckDelegateType(typeof(UnityAction<Scene, LoadSceneMode>), L, pos);
-	}
-
-	void Push_UnityEngine_Events_UnityAction_UnityEngine_SceneManagement_Scene_UnityEngine_SceneManagement_LoadSceneMode(IntPtr L, UnityAction<Scene, LoadSceneMode> o)
-	{
-		ToLua.Push(L, o);
-	}
-
-	public UnityAction<Scene> UnityEngine_Events_UnityAction_UnityEngine_SceneManagement_Scene(LuaFunction func, LuaTable self, bool flag)
-	{
-		if (func == null)
-		{
-			return (Scene param0) =>
-			{
-				return;
-			};
-		}
-		else if (!flag)
-		{
-			UnityEngine_Events_UnityAction_UnityEngine_SceneManagement_Scene_Event target = new UnityEngine_Events_UnityAction_UnityEngine_SceneManagement_Scene_Event(func);
-			UnityAction<Scene> result = new UnityAction<Scene>(target.Call);
-			target.method = result.Method;
-			return result;
-		}
-		else
-		{
-			UnityEngine_Events_UnityAction_UnityEngine_SceneManagement_Scene_Event target = new UnityEngine_Events_UnityAction_UnityEngine_SceneManagement_Scene_Event(func, self);
-			UnityAction<Scene> result = new UnityAction<Scene>(target.CallWithSelf);
-			target.method = result.Method;
-			return result;
-		}
-	}
-
-	bool Check_UnityEngine_Events_UnityAction_UnityEngine_SceneManagement_Scene(IntPtr L, int pos)
-	{
-		return TypeChecker.CheckDelegateType(typeof(UnityAction<Scene>), L, pos);
-	}
-
-	void Push_UnityEngine_Events_UnityAction_UnityEngine_SceneManagement_Scene(IntPtr L, UnityAction<Scene> o)
-	{
-		ToLua.Push(L, o);
-	}
-
-	public UnityAction<Scene, Scene> UnityEngine_Events_UnityAction_UnityEngine_SceneManagement_Scene_UnityEngine_SceneManagement_Scene(LuaFunction func, LuaTable self, bool flag)
-	{
-		if (func == null)
-		{
-			return (Scene param0, Scene param1) =>
-			{
-				return;
-			};
-		}
-		else if (!flag)
-		{
-			UnityEngine_Events_UnityAction_UnityEngine_SceneManagement_Scene_UnityEngine_SceneManagement_Scene_Event target = new UnityEngine_Events_UnityAction_UnityEngine_SceneManagement_Scene_UnityEngine_SceneManagement_Scene_Event(func);
-			UnityAction<Scene, Scene> result = new UnityAction<Scene, Scene>(target.Call);
-			target.method = result.Method;
-			return result;
-		}
-		else
-		{
-			UnityEngine_Events_UnityAction_UnityEngine_SceneManagement_Scene_UnityEngine_SceneManagement_Scene_Event target = new UnityEngine_Events_UnityAction_UnityEngine_SceneManagement_Scene_UnityEngine_SceneManagement_Scene_Event(func, self);
-			UnityAction<Scene, Scene> result = new UnityAction<Scene, Scene>(target.CallWithSelf);
-			target.method = result.Method;
-			return result;
-		}
-	}
-
-	bool Check_UnityEngine_Events_UnityAction_UnityEngine_SceneManagement_Scene_UnityEngine_SceneManagement_Scene(IntPtr L, int pos)
-	{
-		return TypeChecker.CheckDelegateType(typeof(UnityAction<Scene, Scene>), L, pos);
-	}
-
-	void Push_UnityEngine_Events_UnityAction_UnityEngine_SceneManagement_Scene_UnityEngine_SceneManagement_Scene(IntPtr L, UnityAction<Scene, Scene> o)
-	{
-		ToLua.Push(L, o);
-	}
-
-	public Action<int, string, string> System_Action_int_string_string(LuaFunction func, LuaTable self, bool flag)
-	{
-		if (func == null)
-		{
-			return (int param0, string param1, string param2) =>
-			{
-				return;
-			};
-		}
-		else if (!flag)
-		{
-			System_Action_int_string_string_Event target = new System_Action_int_string_string_Event(func);
-			Action<int, string, string> result = new Action<int, string, string>(target.Call);
-			target.method = result.Method;
-			return result;
-		}
-		else
-		{
-			System_Action_int_string_string_Event target = new System_Action_int_string_string_Event(func, self);
-			Action<int, string, string> result = new Action<int, string, string>(target.CallWithSelf);
-			target.method = result.Method;
-			return result;
-		}
-	}
-
-	bool Check_System_Action_int_string_string(IntPtr L, int pos)
-	{
-		return TypeChecker.CheckDelegateType(typeof(Action<int, string, string>), L, pos);
-	}
-
-	void Push_System_Action_int_string_string(IntPtr L, Action<int, string, string> o)
 	{
 		ToLua.Push(L, o);
 	}
