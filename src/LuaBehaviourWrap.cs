@@ -9,19 +9,19 @@ public class LuaBehaviourWrap
         // Registers LuaBehaviour with MonoBehaviour as its Lua base class, so members not listed
         // here come from the base class's registration.
         L.BeginClass(typeof(LuaBehaviour), typeof(UnityEngine.MonoBehaviour), null);
-        L.RegFunction("OnTriggerEnter2D", (LuaInterface.LuaCSFunction)OnTriggerEnter2D);
-        L.RegFunction("addClickEventListener", (LuaInterface.LuaCSFunction)addClickEventListener);
-        L.RegFunction("delClickEventListener", (LuaInterface.LuaCSFunction)delClickEventListener);
+        L.RegFunction("OnTriggerEnter2D", OnTriggerEnter2D);
+        L.RegFunction("addClickEventListener", addClickEventListener);
+        L.RegFunction("delClickEventListener", delClickEventListener);
         // __eq is only invoked by Lua when both operands are userdata, so comparing with nil or a
         // number never reaches op_Equality.
-        L.RegFunction("__eq", (LuaInterface.LuaCSFunction)op_Equality);
+        L.RegFunction("__eq", op_Equality);
         // The shared ToLua string conversion is reused instead of a LuaBehaviour-specific one.
-        L.RegFunction("__tostring", (LuaInterface.LuaCSFunction)LuaInterface.ToLua.op_ToString);
+        L.RegFunction("__tostring", LuaInterface.ToLua.op_ToString);
         // Each RegVar pairs a getter with a setter; passing null for the setter would make the
         // field read-only from Lua.
-        L.RegVar("luaClass", (LuaInterface.LuaCSFunction)get_luaClass, (LuaInterface.LuaCSFunction)set_luaClass);
-        L.RegVar("jsondata", (LuaInterface.LuaCSFunction)get_jsondata, (LuaInterface.LuaCSFunction)set_jsondata);
-        L.RegVar("objdata", (LuaInterface.LuaCSFunction)get_objdata, (LuaInterface.LuaCSFunction)set_objdata);
+        L.RegVar("luaClass", get_luaClass, set_luaClass);
+        L.RegVar("jsondata", get_jsondata, set_jsondata);
+        L.RegVar("objdata", get_objdata, set_objdata);
         L.EndClass();
     }
 
@@ -166,7 +166,7 @@ public class LuaBehaviourWrap
             LuaBehaviour self = (LuaBehaviour)obj;
             UnityEngine.Object[] ret = self.objdata;
             // The array is pushed as a C# array, not converted to a Lua table.
-            LuaInterface.ToLua.Push(L, (Array)ret);
+            LuaInterface.ToLua.Push(L, ret);
             return 1;
         }
         catch (Exception e)
