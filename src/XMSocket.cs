@@ -44,14 +44,14 @@ public class CSXMNet : Singletion<CSXMNet> {
             try {
                 m_pushMessageFun = fun;
                 m_index = index;
-                var ss = url.Split(':');
-                var ipaddress = Dns.GetHostAddresses(ss[0])[0];
+                var hostport = url.Split(':');
+                var ipaddress = Dns.GetHostAddresses(hostport[0])[0];
                 if(ipaddress.AddressFamily == AddressFamily.InterNetworkV6) {
                     m_socket = new Socket(AddressFamily.InterNetworkV6, SocketType.Stream, ProtocolType.Tcp);
                 } else {
                     m_socket = new Socket(AddressFamily.InterNetwork, SocketType.Stream, ProtocolType.Tcp);
                 }
-                var ip = new IPEndPoint(ipaddress, Convert.ToInt32(ss[1]));
+                var ip = new IPEndPoint(ipaddress, Convert.ToInt32(hostport[1]));
                 m_socket.BeginConnect(ip, car => {
                     try {
                         m_socket.EndConnect(car);
@@ -63,7 +63,7 @@ public class CSXMNet : Singletion<CSXMNet> {
                         md.msgtype = MsgData.MDType.mdt_connect_true;
                         m_pushMessageFun(md);
                         m_readBuffer = new byte[1024];
-                        m_socket.BeginReceive(m_readBuffer, 0, m_readBuffer.Length, SocketFlags.None, new AsyncCallback(this.Recvive), null);
+                        m_socket.BeginReceive(m_readBuffer, 0, m_readBuffer.Length, SocketFlags.None, Receive, null);
                     } catch (Exception ex) {
                         failed = true;
                         m_socket.Close();
@@ -165,12 +165,12 @@ public class CSXMNet : Singletion<CSXMNet> {
         /// the first header is rewritten to the merged length: chunks of 100 and 60 bytes give one
         /// 132-byte message whose size field reads 132.
         /// </summary>
-        void Recvive(IAsyncResult rar) {
+        void Receive(IAsyncResult rar) {
             try {
-                int revln = m_socket.EndReceive(rar);
+                int recvlen = m_socket.EndReceive(rar);
                 // Reading 0 bytes means the peer closed the connection.
-                if (revln == 0) throw new SocketException((int)SocketError.ConnectionReset);
-                for (int i = 0; i < revln; i++) {
+                if (recvlen == 0) throw new SocketException((int)SocketError.ConnectionReset);
+                for (int i = 0; i < recvlen; i++) {
                     m_data.Add(m_readBuffer[i]);
                     if (m_data.Count == m_packageSize + 28) {
                         byte[] oldpacksize = new byte[] { m_data[m_packageSize + 4], m_data[m_packageSize + 5], m_data[m_packageSize + 6], m_data[m_packageSize + 7] };
@@ -213,7 +213,7 @@ public class CSXMNet : Singletion<CSXMNet> {
                     }
                 }
                 // Each receive re-arms the next one; any exception ends the loop for this socket.
-                m_socket.BeginReceive(m_readBuffer, 0, m_readBuffer.Length, SocketFlags.None, new AsyncCallback(this.Recvive), null);
+                m_socket.BeginReceive(m_readBuffer, 0, m_readBuffer.Length, SocketFlags.None, Receive, null);
             } catch (Exception e) {
                 if (m_connected) {
                     MsgData md = new MsgData();
