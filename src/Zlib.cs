@@ -15,7 +15,7 @@ public static class Zlib {
     private static void CopyStream(Stream input, Stream output) {
         byte[] data = new byte[1024];
         int size;
-        while ((size = input.Read(data, 0, 1024)) > 0) {
+        while ((size = input.Read(data, 0, data.Length)) > 0) {
             output.Write(data, 0, size);
         }
         output.Flush();
@@ -28,12 +28,12 @@ public static class Zlib {
     public static byte[] CompressLZMA(byte[] input) {
         try {
             byte[] outs = null;
-            using (MemoryStream orgin_stream = new MemoryStream()) {
-                using (GZipOutputStream zip_stream = new GZipOutputStream(orgin_stream)) {
+            using (MemoryStream origin_stream = new MemoryStream()) {
+                using (GZipOutputStream zip_stream = new GZipOutputStream(origin_stream)) {
                     zip_stream.Write(input, 0, input.Length);
                     zip_stream.Flush();
                     zip_stream.Close();
-                    outs = orgin_stream.ToArray();
+                    outs = origin_stream.ToArray();
                 }
             }
             return outs;
@@ -81,11 +81,11 @@ public static class Zlib {
             byte[] outByte = null;
             using (MemoryStream save_stream = new MemoryStream()) {
                 using (GZipInputStream zip_stream = new GZipInputStream(new MemoryStream(input))) {
-                    byte[] size = new byte[1024];
+                    byte[] buffer = new byte[1024];
                     while (true) {
-                        int readsize = zip_stream.Read(size, 0, size.Length);
+                        int readsize = zip_stream.Read(buffer, 0, buffer.Length);
                         if (readsize > 0) {
-                            save_stream.Write(size, 0, readsize);
+                            save_stream.Write(buffer, 0, readsize);
                         } else {
                             break;
                         }
