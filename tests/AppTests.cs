@@ -12,7 +12,7 @@ namespace Tests {
         }
 
         [Fact]
-        public void Job15_EachValueToBytesAndBack() {
+        public void EachValueToBytesAndBack() {
             Assert.Equal(-12345, XMBit.toShort(XMBit.shortToBytes(-12345), 0));
             Assert.Equal(54321, XMBit.toUShort(XMBit.ushortToBytes(54321), 0));
             Assert.Equal(-123456789, XMBit.toInt(XMBit.intToBytes(-123456789), 0));
@@ -27,7 +27,7 @@ namespace Tests {
         }
 
         [Fact]
-        public void Job15_SixtyFourBitValuesRoundHalfToEvenAndRejectOverflow() {
+        public void SixtyFourBitValuesRoundHalfToEvenAndRejectOverflow() {
             Assert.Equal(3d, XMBit.toInt64(XMBit.int64ToBytes(2.7), 0));
             Assert.Equal(2d, XMBit.toInt64(XMBit.int64ToBytes(2.5), 0));
             Assert.Throws<OverflowException>(() => XMBit.uint64ToBytes(-1));
@@ -35,7 +35,7 @@ namespace Tests {
         }
 
         [Fact]
-        public void Job16_EachPointerEventGivesTheGameObject() {
+        public void EachPointerEventGivesTheGameObject() {
             EngineLoop.Reset();
             var go = new GameObject("button");
             var listener = XMEventListener.getInstance(go);
@@ -69,7 +69,7 @@ namespace Tests {
         }
 
         [Fact]
-        public void Job17_ScreenPointToLocalPoint() {
+        public void ScreenPointToLocalPoint() {
             EngineLoop.Reset();
             var rect = new GameObject("panel").AddComponent<RectTransform>();
             rect.position = new Vector3(100, 50, 0);
@@ -80,7 +80,7 @@ namespace Tests {
         }
 
         [Fact]
-        public void Job18_DebugOverlayShowsFpsMemoryAndUnloadButton() {
+        public void DebugOverlayShowsFpsMemoryAndUnloadButton() {
             EngineLoop.Reset();
             CSXMApp.getInstance();
             DebugInfo.getInstance();
@@ -109,7 +109,7 @@ namespace Tests {
         }
 
         [Fact]
-        public void Job19_ReporterGuiDrawsReporterEachPass() {
+        public void ReporterGuiDrawsReporterEachPass() {
             EngineLoop.Reset();
             var go = new GameObject("reporter");
             go.AddComponent<Reporter>();
@@ -122,7 +122,7 @@ namespace Tests {
         }
 
         [Fact]
-        public void Job20_RotatesHundredDegreesASecondAboutY() {
+        public void RotatesHundredDegreesASecondAboutY() {
             EngineLoop.Reset();
             var go = new GameObject("spinner");
             go.transform.eulerAngles = new Vector3(5, 10, 15);
@@ -134,7 +134,7 @@ namespace Tests {
         }
 
         [Fact]
-        public void Job21_AppUtilities() {
+        public void AppUtilities() {
             EngineLoop.Reset();
             var root = new GameObject("GameRoot");
             var app = CSXMApp.getInstance();

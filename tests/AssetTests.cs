@@ -40,7 +40,7 @@ namespace Tests {
         }
 
         [Fact]
-        public void Job11_UnpacksOnThreadAndReportsOnceFromUpdate() {
+        public void UnpacksOnThreadAndReportsOnceFromUpdate() {
             EngineLoop.Reset();
             var app = CSXMApp.getInstance();
             var src = Gzip("a.gz", payload);
@@ -56,7 +56,7 @@ namespace Tests {
         }
 
         [Fact]
-        public void Job11_ListenerMayStartAnotherAndCorruptInputReportsFalse() {
+        public void ListenerMayStartAnotherAndCorruptInputReportsFalse() {
             EngineLoop.Reset();
             var app = CSXMApp.getInstance();
             var bad = Path.Combine(dir, "bad.gz");
@@ -73,7 +73,7 @@ namespace Tests {
         }
 
         [Fact]
-        public void Job11_CompressionOffMovesAtOnce() {
+        public void CompressionOffMovesAtOnce() {
             EngineLoop.Reset();
             AppCfg.compressAssetBundle = false;
             var src = Path.Combine(dir, "plain.bundle");
@@ -89,7 +89,7 @@ namespace Tests {
         }
 
         [Fact]
-        public void Job12_EveryOverloadRoundTrips() {
+        public void EveryOverloadRoundTrips() {
             var packed = Zlib.CompressLZMA(payload);
             Assert.Equal(payload, Zlib.DeCompressLZMA(packed));
             var plain = Path.Combine(dir, "plain");
@@ -114,7 +114,7 @@ namespace Tests {
         }
 
         [Fact]
-        public void Job12_BadInputGivesNullFalseOrThrowsPerOverload() {
+        public void BadInputGivesNullFalseOrThrowsPerOverload() {
             var junk = Encoding.UTF8.GetBytes("definitely not a gzip stream");
             var junkFile = Path.Combine(dir, "junk");
             File.WriteAllBytes(junkFile, junk);

@@ -59,7 +59,7 @@ namespace Tests {
         }
 
         [Fact]
-        public void Job13_ConnectReceiveSendAndClose() {
+        public void ConnectReceiveSendAndClose() {
             var (id, peer) = Connect();
             var msg = Chunk(40, false, 7);
             peer.Send(msg);
@@ -80,7 +80,7 @@ namespace Tests {
         }
 
         [Fact]
-        public void Job13_SplitChunksMergeIntoOneMessage() {
+        public void SplitChunksMergeIntoOneMessage() {
             var (id, peer) = Connect();
             var first = Chunk(100, true, 1);
             var second = Chunk(60, false, 2);
@@ -95,7 +95,7 @@ namespace Tests {
         }
 
         [Fact]
-        public void Job13_PeerCloseAndBadFrameSizeReportClose() {
+        public void PeerCloseAndBadFrameSizeReportClose() {
             var (id, peer) = Connect();
             peer.Shutdown(SocketShutdown.Both);
             peer.Close();
@@ -110,7 +110,7 @@ namespace Tests {
         }
 
         [Fact]
-        public void Job13_FailedConnectReportsFalse() {
+        public void FailedConnectReportsFalse() {
             int port = ((IPEndPoint)server.LocalEndpoint).Port;
             server.Stop();
             int id = net.connect("127.0.0.1:" + port);
@@ -123,7 +123,7 @@ namespace Tests {
         }
 
         [Fact]
-        public void Job13_HeartbeatClosesSilentConnection() {
+        public void HeartbeatClosesSilentConnection() {
             EngineLoop.Reset();
             CSXMApp.getInstance().setSocketHeartBeatTime(1500);
             var clock = Stopwatch.StartNew();

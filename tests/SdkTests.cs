@@ -12,7 +12,7 @@ namespace Tests {
             AndroidJavaObject.received.Where(r => r.target == target).Select(r => r.method).ToList();
 
         [Fact]
-        public void Job8_PocketLoginCallbackReachesHandler() {
+        public void PocketLoginCallbackReachesHandler() {
             EngineLoop.Reset();
             CSXMApp.getInstance();
             string got = null;
@@ -26,7 +26,7 @@ namespace Tests {
         }
 
         [Fact]
-        public void Job8_EachSdkTypeAndMessageTypeRoutesToItsHandler() {
+        public void EachSdkTypeAndMessageTypeRoutesToItsHandler() {
             EngineLoop.Reset();
             CSXMApp.getInstance();
             var got = new List<string>();
@@ -58,7 +58,7 @@ namespace Tests {
         }
 
         [Fact]
-        public void Job9_FacebookCallsReachJavaSide() {
+        public void FacebookCallsReachJavaSide() {
             FBSDK.SetParam("{\"a\":1}");
             AndroidJavaObject.received.Clear();
             FBSDK.SetParam("{\"a\":1}");
@@ -72,7 +72,7 @@ namespace Tests {
         }
 
         [Fact]
-        public void Job10_GoogleBillingCallsReachJavaSide() {
+        public void GoogleBillingCallsReachJavaSide() {
             GoogleSDK.QueryInventoryInApp();
             AndroidJavaObject.received.Clear();
             GoogleSDK.Init("acc", "http://notify", "[\"sku1\"]");

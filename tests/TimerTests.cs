@@ -13,7 +13,7 @@ namespace Tests {
         }
 
         [Fact]
-        public void Job14_ListenerRunsEveryDelayCountTimesThenStops() {
+        public void ListenerRunsEveryDelayCountTimesThenStops() {
             EngineLoop.Reset();
             var objs = new object[] { "arg" };
             var calls = new List<object[]>();
@@ -30,7 +30,7 @@ namespace Tests {
         }
 
         [Fact]
-        public void Job14_ForeverTimerStopsWhenKilled() {
+        public void ForeverTimerStopsWhenKilled() {
             EngineLoop.Reset();
             int calls = 0;
             int id = timer.setTimer(100, -1, _ => calls++);
@@ -42,7 +42,7 @@ namespace Tests {
         }
 
         [Fact]
-        public void Job14_CountZeroMakesNoTimer() {
+        public void CountZeroMakesNoTimer() {
             EngineLoop.Reset();
             int calls = 0;
             Assert.Equal(-1, timer.setTimer(100, 0, _ => calls++));
@@ -51,7 +51,7 @@ namespace Tests {
         }
 
         [Fact]
-        public void Job14_HelperLogsSinceLastLogAndSinceStart() {
+        public void HelperLogsSinceLastLogAndSinceStart() {
             var lines = new List<string>();
             Application.LogCallback log = (text, stack, type) => lines.Add(text);
             Application.logMessageReceived += log;
