@@ -236,7 +236,7 @@ public class CSXMNet : Singletion<CSXMNet> {
     private Thread m_worker;
 
     public CSXMNet() {
-        m_worker = new Thread(new ThreadStart(worker));
+        m_worker = new Thread(worker);
         m_worker.IsBackground = true;
         m_worker.Start();
     }
